@@ -102,9 +102,7 @@ namespace Pruebaforms3netframework
             aplicacion.Visible = true;
         }
         /// <summary>
-        /// Labels each radio button with its remaining places. Some spellings differ from
-        /// btnace_Click, where "Ingeniero" and "Material De Guerra" are used, so button text
-        /// changes after the first choice.
+        /// Labels each radio button with its remaining places.
         /// </summary>
         public void Form1_Load(object sender, EventArgs e)
         {
@@ -112,11 +110,11 @@ namespace Pruebaforms3netframework
             rbtninf.Text = "Infantería " + cupinf;
             rbtnart.Text = "Artillería " + cupart;
             rbtncab.Text = "Caballería Blindada " + cupcab;
-            rbtning.Text = "Ingenierio " + cuping;
+            rbtning.Text = "Ingeniero " + cuping;
             rbtntel.Text = "Telecomunicaciones " + cuptel;
             rbtnper.Text = "Personal " + cupper;
             rbtnint.Text = "Intendencia " + cupint;
-            rbtnmat.Text = "Material de Guerra " + cupmat;
+            rbtnmat.Text = "Material De Guerra " + cupmat;
             lblnom.Text = "SA " + nombresa[diezporciento];
         }
 
@@ -167,7 +165,7 @@ namespace Pruebaforms3netframework
             }
             if (rbtning.Checked == true)
             {
-                lblele.Text = lblnom.Text + " escoje el arma de Ingeriero";
+                lblele.Text = lblnom.Text + " escoje el arma de Ingeniero";
                 clsele.elección = rbtning.Text;
                 cuping--;
                 rbtning.Text = "Ingeniero " + cuping;
@@ -191,7 +189,7 @@ namespace Pruebaforms3netframework
             }
             if (rbtnint.Checked == true)
             {
-                lblele.Text = lblnom.Text + " escoje el servicio de Intendecia";
+                lblele.Text = lblnom.Text + " escoje el servicio de Intendencia";
                 clsele.elección = rbtnint.Text;
                 cupint--;
                 rbtnint.Text = "Intendencia " + cupint;
@@ -199,7 +197,7 @@ namespace Pruebaforms3netframework
             }
             if (rbtnmat.Checked == true)
             {
-                lblele.Text = lblnom.Text + " escoje el servicio de Material de Guerra";
+                lblele.Text = lblnom.Text + " escoje el servicio de Material De Guerra";
                 clsele.elección = rbtnmat.Text;
                 cupmat--;
                 rbtnmat.Text = "Material De Guerra " + cupmat;
@@ -238,9 +236,6 @@ namespace Pruebaforms3netframework
         {
             ExportarDatos(datalistado);
             mostrarbtnlista();
-            // The index is reset here, not in limpiar, so a list button shows the first name of
-            // the new list only after an export has run.
-            diezporciento = 0;
         }
 
         private void limpiar()
@@ -263,12 +258,13 @@ namespace Pruebaforms3netframework
             rbtninf.Text = "Infantería " + cupinf;
             rbtnart.Text = "Artillería " + cupart;
             rbtncab.Text = "Caballería Blindada " + cupcab;
-            rbtning.Text = "Ingenierio " + cuping;
+            rbtning.Text = "Ingeniero " + cuping;
             rbtntel.Text = "Telecomunicaciones " + cuptel;
             rbtnper.Text = "Personal " + cupper;
             rbtnint.Text = "Intendencia " + cupint;
-            rbtnmat.Text = "Material de Guerra " + cupmat;
+            rbtnmat.Text = "Material De Guerra " + cupmat;
             datalistado.Rows.Clear();
+            diezporciento = 0;
         }
 
         /// <summary>
