@@ -132,14 +132,15 @@ namespace Pruebaforms3netframework
         /// <summary>
         /// Records one choice for the cadet named in lblnom and decrements the quota of the checked
         /// branch. The radio buttons share groupBox1, so at most one branch block runs. If none is
-        /// checked, ele keeps the label text and that text is written as the choice. No quota is
-        /// checked against zero before decrementing, so a count can go negative.
+        /// checked, or the checked branch has no places left, nothing is recorded and the same
+        /// cadet stays.
         /// </summary>
         private void btnace_Click(object sender, EventArgs e)
         {
-            string ele = clsele.Nombre = lblnom.Text;
+            clsele.Nombre = lblnom.Text;
+            string ele = null;
             
-            if (rbtninf.Checked == true)
+            if (rbtninf.Checked == true && cupinf > 0)
             {
                 lblele.Text = lblnom.Text + " escoje el arma de Infantería";
                 clsele.elección = rbtninf.Text;
@@ -147,7 +148,7 @@ namespace Pruebaforms3netframework
                 rbtninf.Text = "Infantería " + cupinf;
                 ele = "Infantería";
             }
-            if (rbtnart.Checked == true)
+            if (rbtnart.Checked == true && cupart > 0)
             {
                 lblele.Text = lblnom.Text + " escoje el arma de Artillería";
                 clsele.elección = rbtnart.Text;
@@ -155,7 +156,7 @@ namespace Pruebaforms3netframework
                 rbtnart.Text = "Artillería " + cupart;
                 ele = "Artillería";
             }
-            if (rbtncab.Checked == true)
+            if (rbtncab.Checked == true && cupcab > 0)
             {
                 lblele.Text = lblnom.Text + " escoje el arma de Caballería Blindada";
                 clsele.elección = rbtncab.Text;
@@ -163,7 +164,7 @@ namespace Pruebaforms3netframework
                 rbtncab.Text = "Caballería Blindada " + cupcab;
                 ele = "Caballería Blindada";
             }
-            if (rbtning.Checked == true)
+            if (rbtning.Checked == true && cuping > 0)
             {
                 lblele.Text = lblnom.Text + " escoje el arma de Ingeniero";
                 clsele.elección = rbtning.Text;
@@ -171,7 +172,7 @@ namespace Pruebaforms3netframework
                 rbtning.Text = "Ingeniero " + cuping;
                 ele = "Ingeniero";
             }
-            if (rbtntel.Checked == true)
+            if (rbtntel.Checked == true && cuptel > 0)
             {
                 lblele.Text = lblnom.Text + " escoje el arma de Telecomunicaciones";
                 clsele.elección = rbtntel.Text;
@@ -179,7 +180,7 @@ namespace Pruebaforms3netframework
                 rbtntel.Text = "Telecomunicaciones " + cuptel;
                 ele = "Telecomunicaciones";
             }
-            if (rbtnper.Checked == true)
+            if (rbtnper.Checked == true && cupper > 0)
             {
                 lblele.Text = lblnom.Text + " escoje el servicio de Personal";
                 clsele.elección = rbtnper.Text;
@@ -187,7 +188,7 @@ namespace Pruebaforms3netframework
                 rbtnper.Text = "Personal " + cupper;
                 ele = "Personal";
             }
-            if (rbtnint.Checked == true)
+            if (rbtnint.Checked == true && cupint > 0)
             {
                 lblele.Text = lblnom.Text + " escoje el servicio de Intendencia";
                 clsele.elección = rbtnint.Text;
@@ -195,7 +196,7 @@ namespace Pruebaforms3netframework
                 rbtnint.Text = "Intendencia " + cupint;
                 ele = "Intendencia";
             }
-            if (rbtnmat.Checked == true)
+            if (rbtnmat.Checked == true && cupmat > 0)
             {
                 lblele.Text = lblnom.Text + " escoje el servicio de Material De Guerra";
                 clsele.elección = rbtnmat.Text;
@@ -203,7 +204,10 @@ namespace Pruebaforms3netframework
                 rbtnmat.Text = "Material De Guerra " + cupmat;
                 ele = "Material De Guerra";
             }
-            
+            if (ele == null)
+            {
+                return;
+            }
             
             datalistado.Rows.Add(new object[] { clsele.Nombre, ele });
             // The dialog is modal, so the next cadet is shown only after it closes.
@@ -241,7 +245,7 @@ namespace Pruebaforms3netframework
         private void limpiar()
         {
             // Each quota comes from a free-text prompt. Convert.ToInt32 throws on non-numeric
-            // text, and an empty string (as from Cancel) converts to 0 rather than throwing.
+            // text, and on the empty string that Cancel returns.
             cupinf =Convert.ToInt32(Interaction.InputBox("Ingrese los cupos de Infantería para la Lista "+lnum+":","Lista "+lnum,"",-1,-1));
             cupart = Convert.ToInt32(Interaction.InputBox("Ingrese los cupos de Artillería para la Lista " + lnum + ":", "Lista " + lnum, "", -1, -1));
             cupcab = Convert.ToInt32(Interaction.InputBox("Ingrese los cupos de Caballería para la Lista " + lnum + ":", "Lista " + lnum, "", -1, -1));

@@ -105,6 +105,18 @@ namespace Pruebaforms3netframework.Tests
         }
 
         [Fact]
+        public void Aceptar_no_registra_una_rama_sin_cupos()
+        {
+            Control<Button>("btnexp").PerformClick();
+            CargarLista("btnl1", "1", "0", "1", "1", "1", "1", "1", "1");
+
+            Assert.Null(Escoger("rbtnart"));
+            Assert.Equal("Artillería 0", Control<RadioButton>("rbtnart").Text);
+            Assert.DoesNotContain(Control<DataGridView>("datalistado").Rows.Cast<DataGridViewRow>(), f => !f.IsNewRow);
+            Assert.Equal("SA Apellido13", Control<Label>("lblnom").Text);
+        }
+
+        [Fact]
         public void Tras_el_último_cadete_se_oculta_Aceptar()
         {
             string[] mostrado = null;
